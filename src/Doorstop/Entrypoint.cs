@@ -7,15 +7,14 @@ namespace Doorstop
     {
         public static void Start()
         {
-            // Harmony id for this mod; UnpatchAll later removes every patch, including other
-            // mods'.
+            // Harmony id for this mod; OnModUnload removes only its patches.
             harmony = new Harmony("com.CALBETRA.FIX.ADRENALINE");
             harmony.PatchAll();
         }
 
         public void OnModUnload()
         {
-            harmony.UnpatchAll();
+            harmony.UnpatchAll(harmony.Id);
         }
 
         static Harmony harmony;
