@@ -11,15 +11,15 @@ class HarmonyPatch_GunControl
     static void GunControl(bool[] ___KaboomGun)
     {
         // Assumes KaboomGun has at least as many slots as m_GunIndex; otherwise indexing throws.
-        for (int num = 0; num < GunDetection.m_GunIndex.Length; num++)
+        for (int gun = 0; gun < GunDetection.m_GunIndex.Length; gun++)
         {
-            if (SixenseCore.Device.GetTrackerByIndex(GunDetection.m_GunIndex[num]).GetButtonDown(SixenseCore.Buttons.TRIGGER))
+            if (SixenseCore.Device.GetTrackerByIndex(GunDetection.m_GunIndex[gun]).GetButtonDown(SixenseCore.Buttons.TRIGGER))
             {
-                ___KaboomGun[num] = true;
+                ___KaboomGun[gun] = true;
             }
             else
             {
-                ___KaboomGun[num] = false;
+                ___KaboomGun[gun] = false;
             }
         }
     }
